@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// removing them even though nothing references them.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 
         [Preserve]
