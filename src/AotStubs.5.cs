@@ -14,10 +14,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
 
         [Preserve]
-        public static void UnityEngine_UI_Shadow_op_Inequality()
+        public static void UnityEngine_UI_HorizontalLayoutGroup_op_Inequality()
         {
-            // The method name names the UI Shadow component, but the operands are typed
-            // UnityEngine.Object. That is because Shadow inherits == and != from
+            // The method name names the HorizontalLayoutGroup component, but the operands are
+            // typed UnityEngine.Object. That is because it inherits == and != from
             // UnityEngine.Object, so the operator that must survive is the base class one.
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;

@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		/// for anything it returns.
 		/// </summary>
 		[Preserve]
-		public static void UnityEngine_UIElements_StyleSheet_op_Inequality()
+		public static void Cinemachine_NoiseSettings_op_Inequality()
 		{
 			// Both operands are typed as UnityEngine.Object rather than the type in the method
 			// name, because the operator is declared on UnityEngine.Object and inherited. The name

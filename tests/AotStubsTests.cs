@@ -18,10 +18,12 @@ namespace AotStubs.Tests
         {
             var assembly = typeof(Unity.VisualScripting.Generated.Aot.AotStubs).Assembly;
             using var module = ModuleDefinition.ReadModule(assembly.Location);
-            var stubs = module.GetType("Unity.VisualScripting.Generated.Aot.AotStubs").Methods
-                .Where(method => method.Name.EndsWith("_" + kind)).ToList();
+            var methods = module.GetType("Unity.VisualScripting.Generated.Aot.AotStubs").Methods
+                .Where(method => method.Name.Contains("_op_")).ToList();
+            var stubs = methods.Where(method => method.Name.EndsWith("_" + kind)).ToList();
 
             Assert.Equal(172, stubs.Count);
+            Assert.Equal(172, methods.Select(method => method.Name[..method.Name.LastIndexOf("_op_")]).Distinct().Count());
             foreach (var stub in stubs)
             {
                 var calls = stub.Body.Instructions.Select(instruction => instruction.Operand).OfType<MethodReference>().ToList();
