@@ -21,13 +21,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // are imported. A bare Object would be ambiguous between System.Object and
             // UnityEngine.Object. The global:: prefix also keeps lookup from starting inside the
             // enclosing Unity.VisualScripting namespaces.
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
             // C# does not accept a bare operator expression as a statement, so the comparison is
             // assigned to a local. That assignment is what makes the call to UnityEngine.Object's
             // op_Inequality compile, and the call is what keeps the operator in the build. With
             // both operands null, Unity's overloaded != yields false.
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 // Naming the closed type StaticFunctionInvoker<Object, Object, bool> makes the
                 // ahead-of-time compiler produce code for this exact generic instantiation.
@@ -39,7 +39,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 // The typed Invoke overload is referenced with arguments of the invoker's exact
                 // parameter types. This gets its body compiled for this instantiation rather than
                 // for some other combination of types.
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 // This call selects a different Invoke overload, one that takes only the target.
                 // Referencing it keeps that entry point compiled too. Both overloads are reached
                 // in every stub, so removing either call can drop the path a graph actually uses.
@@ -57,18 +57,18 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The left operand is kept as the null default. Only the type of the expression
             // matters for what gets compiled, not the value it holds.
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             // The explicit cast resolves to the implicit bool operator declared on
             // UnityEngine.Object. Like the comparisons, it has to be assigned to a local to form a
             // valid statement. For the null default here the value is false.
-            var result = (bool)impliConvertedType;
+            var result = (bool)left;
             {
                 // The one-argument shape StaticFunctionInvoker<Object, bool> is a different
                 // generic instantiation from the two-argument one in the comparison stubs. It
                 // therefore needs its own reference, or the truth-test conversion has no compiled
                 // invoker.
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -81,17 +81,17 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Cinemachine_Editor_CinemachineLensPresets_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
             // This must stay the overloaded operator on UnityEngine.Object. Casting either side to
             // object would compile to a plain reference comparison, leaving op_Equality
             // unreferenced and free to be stripped. For the two null defaults here, Unity's ==
             // yields true. It also reports a destroyed object as equal to null, which a reference
             // comparison would not.
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -99,12 +99,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Cinemachine_Editor_CinemachineLensPresets_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -112,11 +112,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Cinemachine_Editor_ScriptableObjectUtility_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -124,12 +124,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Cinemachine_Editor_ScriptableObjectUtility_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -137,12 +137,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Cinemachine_Editor_ScriptableObjectUtility_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -155,11 +155,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TimelinePreferences_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -167,12 +167,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TimelinePreferences_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -180,12 +180,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TimelinePreferences_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -193,11 +193,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TimelineProjectSettings_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -205,12 +205,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TimelineProjectSettings_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -218,12 +218,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TimelineProjectSettings_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -237,11 +237,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -249,12 +249,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -262,12 +262,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -275,11 +275,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -287,12 +287,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_LudiqBehaviour_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -300,12 +300,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_LudiqBehaviour_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -313,11 +313,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -325,12 +325,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -338,12 +338,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -351,11 +351,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -363,12 +363,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -376,12 +376,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -394,11 +394,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Button_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -406,12 +406,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Button_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -419,12 +419,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Button_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -432,11 +432,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Dropdown_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -444,12 +444,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Dropdown_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -457,12 +457,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Dropdown_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -470,11 +470,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Graphic_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -482,12 +482,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Graphic_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -495,12 +495,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Graphic_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -508,11 +508,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -520,12 +520,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -533,12 +533,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -546,11 +546,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Image_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -558,12 +558,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Image_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -571,12 +571,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Image_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -584,11 +584,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_InputField_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -596,12 +596,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_InputField_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -609,12 +609,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_InputField_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -626,11 +626,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -638,12 +638,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -651,12 +651,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -664,11 +664,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -676,12 +676,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -689,12 +689,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -702,11 +702,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -714,12 +714,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -727,12 +727,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -740,11 +740,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -752,12 +752,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -765,12 +765,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Inequality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType != right;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -783,11 +783,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
-            var result = (bool)impliConvertedType;
+            var left = default(global::UnityEngine.Object);
+            var result = (bool)left;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType);
+                invoker.Invoke(null, left);
                 invoker.Invoke(null);
             }
         }
@@ -795,12 +795,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Equality()
         {
-            var impliConvertedType = default(global::UnityEngine.Object);
+            var left = default(global::UnityEngine.Object);
             var right = default(global::UnityEngine.Object);
-            var result = impliConvertedType == right;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, impliConvertedType, right);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
