@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -32,7 +32,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -42,7 +42,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -52,7 +52,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -61,7 +61,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -71,7 +71,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -81,7 +81,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -139,7 +139,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -187,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -226,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -235,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -255,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -293,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -313,7 +313,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -332,7 +332,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -380,7 +380,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -400,7 +400,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -409,7 +409,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -419,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -429,7 +429,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -438,7 +438,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -467,7 +467,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -477,7 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -496,7 +496,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -506,7 +506,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -516,7 +516,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -525,7 +525,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -545,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 != obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -554,7 +554,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             bool a = (bool)obj1;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1);
+            invoker_1.Invoke(null, obj1);
             invoker_1.Invoke(null);
         }
         [Preserve]
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             bool a = obj1 == obj2;
             var invoker_1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker_1.Invoke(null, (UnityEngine.Object)obj1, (UnityEngine.Object)obj2);
+            invoker_1.Invoke(null, obj1, obj2);
             invoker_1.Invoke(null);
         }
     }
