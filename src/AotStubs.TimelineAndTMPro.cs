@@ -28,8 +28,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // compiled. In each call the leading null fills the first parameter, and the remaining
             // arguments follow the type arguments.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineTrackAssetOpEquality0, unityEngineTimelineTrackAssetOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineTrackAssetOpEquality0, unityEngineTimelineTrackAssetOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -47,8 +47,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same closed invoker type as the equality stub, since != has the same
             // operand and result types as ==.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineTrackAssetOpInequality0, unityEngineTimelineTrackAssetOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineTrackAssetOpInequality0, unityEngineTimelineTrackAssetOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -69,8 +69,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object parameter and a Boolean result. This is a different closed type
             // from the two-parameter one the comparison stubs use.
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineAudioPlayableAssetOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineAudioPlayableAssetOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -84,8 +84,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineAudioPlayableAssetOpEquality1 = null;
             System.Boolean system_Boolean0 = unityEngineTimelineAudioPlayableAssetOpEquality0 == unityEngineTimelineAudioPlayableAssetOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineAudioPlayableAssetOpEquality0, unityEngineTimelineAudioPlayableAssetOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineAudioPlayableAssetOpEquality0, unityEngineTimelineAudioPlayableAssetOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -96,8 +96,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This returns false for the two null locals, and the result is not read.
             System.Boolean system_Boolean0 = unityEngineTimelineAudioPlayableAssetOpInequality0 != unityEngineTimelineAudioPlayableAssetOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineAudioPlayableAssetOpInequality0, unityEngineTimelineAudioPlayableAssetOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineAudioPlayableAssetOpInequality0, unityEngineTimelineAudioPlayableAssetOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -110,8 +110,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineAudioTrackOpImplicit0 = null;
             System.Boolean system_Boolean0 = (System.Boolean)unityEngineTimelineAudioTrackOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineAudioTrackOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineAudioTrackOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -123,8 +123,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // destroyed track compared with null.
             System.Boolean system_Boolean0 = unityEngineTimelineAudioTrackOpEquality0 == unityEngineTimelineAudioTrackOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineAudioTrackOpEquality0, unityEngineTimelineAudioTrackOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineAudioTrackOpEquality0, unityEngineTimelineAudioTrackOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -138,8 +138,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineAudioTrackOpInequality1 = null;
             System.Boolean system_Boolean0 = unityEngineTimelineAudioTrackOpInequality0 != unityEngineTimelineAudioTrackOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineAudioTrackOpInequality0, unityEngineTimelineAudioTrackOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineAudioTrackOpInequality0, unityEngineTimelineAudioTrackOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -150,8 +150,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // operator is referenced.
             System.Boolean system_Boolean0 = (System.Boolean)unityEngineTimelineControlPlayableAssetOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineControlPlayableAssetOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineControlPlayableAssetOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -164,8 +164,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineControlPlayableAssetOpEquality1 = null;
             System.Boolean system_Boolean0 = unityEngineTimelineControlPlayableAssetOpEquality0 == unityEngineTimelineControlPlayableAssetOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineControlPlayableAssetOpEquality0, unityEngineTimelineControlPlayableAssetOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineControlPlayableAssetOpEquality0, unityEngineTimelineControlPlayableAssetOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -176,8 +176,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is false for null against null. The locals never hold real objects.
             System.Boolean system_Boolean0 = unityEngineTimelineControlPlayableAssetOpInequality0 != unityEngineTimelineControlPlayableAssetOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineControlPlayableAssetOpInequality0, unityEngineTimelineControlPlayableAssetOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineControlPlayableAssetOpInequality0, unityEngineTimelineControlPlayableAssetOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -190,8 +190,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineControlTrackOpImplicit0 = null;
             System.Boolean system_Boolean0 = (System.Boolean)unityEngineTimelineControlTrackOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineControlTrackOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineControlTrackOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -203,8 +203,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // overload chosen does not depend on the name of this stub.
             System.Boolean system_Boolean0 = unityEngineTimelineControlTrackOpEquality0 == unityEngineTimelineControlTrackOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineControlTrackOpEquality0, unityEngineTimelineControlTrackOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineControlTrackOpEquality0, unityEngineTimelineControlTrackOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -218,8 +218,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineControlTrackOpInequality1 = null;
             System.Boolean system_Boolean0 = unityEngineTimelineControlTrackOpInequality0 != unityEngineTimelineControlTrackOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineControlTrackOpInequality0, unityEngineTimelineControlTrackOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineControlTrackOpInequality0, unityEngineTimelineControlTrackOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -229,8 +229,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // A null marker converts to false, and that value is unused.
             System.Boolean system_Boolean0 = (System.Boolean)unityEngineTimelineMarkerOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineMarkerOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineMarkerOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -243,8 +243,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineMarkerOpEquality1 = null;
             System.Boolean system_Boolean0 = unityEngineTimelineMarkerOpEquality0 == unityEngineTimelineMarkerOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineMarkerOpEquality0, unityEngineTimelineMarkerOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineMarkerOpEquality0, unityEngineTimelineMarkerOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -255,8 +255,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // Two null markers give false for !=.
             System.Boolean system_Boolean0 = unityEngineTimelineMarkerOpInequality0 != unityEngineTimelineMarkerOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineMarkerOpInequality0, unityEngineTimelineMarkerOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineMarkerOpInequality0, unityEngineTimelineMarkerOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -269,8 +269,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineMarkerTrackOpImplicit0 = null;
             System.Boolean system_Boolean0 = (System.Boolean)unityEngineTimelineMarkerTrackOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineMarkerTrackOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineMarkerTrackOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -281,8 +281,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is true for two nulls, and only the operator reference is needed.
             System.Boolean system_Boolean0 = unityEngineTimelineMarkerTrackOpEquality0 == unityEngineTimelineMarkerTrackOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineMarkerTrackOpEquality0, unityEngineTimelineMarkerTrackOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineMarkerTrackOpEquality0, unityEngineTimelineMarkerTrackOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -296,8 +296,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineMarkerTrackOpInequality1 = null;
             System.Boolean system_Boolean0 = unityEngineTimelineMarkerTrackOpInequality0 != unityEngineTimelineMarkerTrackOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineMarkerTrackOpInequality0, unityEngineTimelineMarkerTrackOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineMarkerTrackOpInequality0, unityEngineTimelineMarkerTrackOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -308,8 +308,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // operator.
             System.Boolean system_Boolean0 = (System.Boolean)unityEngineTimelineSignalAssetOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalAssetOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalAssetOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -323,8 +323,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineSignalAssetOpEquality1 = null;
             System.Boolean system_Boolean0 = unityEngineTimelineSignalAssetOpEquality0 == unityEngineTimelineSignalAssetOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalAssetOpEquality0, unityEngineTimelineSignalAssetOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalAssetOpEquality0, unityEngineTimelineSignalAssetOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -335,8 +335,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This gives false for two nulls, and the value is dropped.
             System.Boolean system_Boolean0 = unityEngineTimelineSignalAssetOpInequality0 != unityEngineTimelineSignalAssetOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalAssetOpInequality0, unityEngineTimelineSignalAssetOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalAssetOpInequality0, unityEngineTimelineSignalAssetOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -348,8 +348,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineSignalEmitterOpImplicit0 = null;
             System.Boolean system_Boolean0 = (System.Boolean)unityEngineTimelineSignalEmitterOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalEmitterOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalEmitterOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -360,8 +360,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // Two null emitters compare equal, which gives true.
             System.Boolean system_Boolean0 = unityEngineTimelineSignalEmitterOpEquality0 == unityEngineTimelineSignalEmitterOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalEmitterOpEquality0, unityEngineTimelineSignalEmitterOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalEmitterOpEquality0, unityEngineTimelineSignalEmitterOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -375,8 +375,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineSignalEmitterOpInequality1 = null;
             System.Boolean system_Boolean0 = unityEngineTimelineSignalEmitterOpInequality0 != unityEngineTimelineSignalEmitterOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalEmitterOpInequality0, unityEngineTimelineSignalEmitterOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalEmitterOpInequality0, unityEngineTimelineSignalEmitterOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -386,8 +386,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // A null receiver converts to false.
             System.Boolean system_Boolean0 = (System.Boolean)unityEngineTimelineSignalReceiverOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalReceiverOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalReceiverOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -401,8 +401,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineSignalReceiverOpEquality1 = null;
             System.Boolean system_Boolean0 = unityEngineTimelineSignalReceiverOpEquality0 == unityEngineTimelineSignalReceiverOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalReceiverOpEquality0, unityEngineTimelineSignalReceiverOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalReceiverOpEquality0, unityEngineTimelineSignalReceiverOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -413,8 +413,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This gives false for the two null locals.
             System.Boolean system_Boolean0 = unityEngineTimelineSignalReceiverOpInequality0 != unityEngineTimelineSignalReceiverOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalReceiverOpInequality0, unityEngineTimelineSignalReceiverOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalReceiverOpInequality0, unityEngineTimelineSignalReceiverOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -427,8 +427,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineSignalTrackOpImplicit0 = null;
             System.Boolean system_Boolean0 = (System.Boolean)unityEngineTimelineSignalTrackOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalTrackOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalTrackOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -439,8 +439,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // Null compared with null gives true here.
             System.Boolean system_Boolean0 = unityEngineTimelineSignalTrackOpEquality0 == unityEngineTimelineSignalTrackOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalTrackOpEquality0, unityEngineTimelineSignalTrackOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalTrackOpEquality0, unityEngineTimelineSignalTrackOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -453,8 +453,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineSignalTrackOpInequality1 = null;
             System.Boolean system_Boolean0 = unityEngineTimelineSignalTrackOpInequality0 != unityEngineTimelineSignalTrackOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalTrackOpInequality0, unityEngineTimelineSignalTrackOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineSignalTrackOpInequality0, unityEngineTimelineSignalTrackOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -464,8 +464,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // A null group track converts to false.
             System.Boolean system_Boolean0 = (System.Boolean)unityEngineTimelineGroupTrackOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineGroupTrackOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineGroupTrackOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -478,8 +478,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelineGroupTrackOpEquality1 = null;
             System.Boolean system_Boolean0 = unityEngineTimelineGroupTrackOpEquality0 == unityEngineTimelineGroupTrackOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineGroupTrackOpEquality0, unityEngineTimelineGroupTrackOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineGroupTrackOpEquality0, unityEngineTimelineGroupTrackOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -490,8 +490,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This gives false for two nulls, and the result is discarded.
             System.Boolean system_Boolean0 = unityEngineTimelineGroupTrackOpInequality0 != unityEngineTimelineGroupTrackOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelineGroupTrackOpInequality0, unityEngineTimelineGroupTrackOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelineGroupTrackOpInequality0, unityEngineTimelineGroupTrackOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -503,8 +503,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelinePlayableTrackOpImplicit0 = null;
             System.Boolean system_Boolean0 = (System.Boolean)unityEngineTimelinePlayableTrackOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelinePlayableTrackOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelinePlayableTrackOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -515,8 +515,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is true for two null playable tracks.
             System.Boolean system_Boolean0 = unityEngineTimelinePlayableTrackOpEquality0 == unityEngineTimelinePlayableTrackOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelinePlayableTrackOpEquality0, unityEngineTimelinePlayableTrackOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelinePlayableTrackOpEquality0, unityEngineTimelinePlayableTrackOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -529,8 +529,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngineTimelinePlayableTrackOpInequality1 = null;
             System.Boolean system_Boolean0 = unityEngineTimelinePlayableTrackOpInequality0 != unityEngineTimelinePlayableTrackOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, unityEngineTimelinePlayableTrackOpInequality0, unityEngineTimelinePlayableTrackOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, unityEngineTimelinePlayableTrackOpInequality0, unityEngineTimelinePlayableTrackOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -544,8 +544,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // A null text container converts to false.
             System.Boolean system_Boolean0 = (System.Boolean)tMProTextContainerOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTextContainerOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTextContainerOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -558,8 +558,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tMProTextContainerOpEquality1 = null;
             System.Boolean system_Boolean0 = tMProTextContainerOpEquality0 == tMProTextContainerOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTextContainerOpEquality0, tMProTextContainerOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTextContainerOpEquality0, tMProTextContainerOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -570,8 +570,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This gives false for null against null.
             System.Boolean system_Boolean0 = tMProTextContainerOpInequality0 != tMProTextContainerOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTextContainerOpInequality0, tMProTextContainerOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTextContainerOpInequality0, tMProTextContainerOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -584,8 +584,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tMProTextMeshProOpImplicit0 = null;
             System.Boolean system_Boolean0 = (System.Boolean)tMProTextMeshProOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTextMeshProOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTextMeshProOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -596,8 +596,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // Two null references are equal, giving true.
             System.Boolean system_Boolean0 = tMProTextMeshProOpEquality0 == tMProTextMeshProOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTextMeshProOpEquality0, tMProTextMeshProOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTextMeshProOpEquality0, tMProTextMeshProOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -611,8 +611,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tMProTextMeshProOpInequality1 = null;
             System.Boolean system_Boolean0 = tMProTextMeshProOpInequality0 != tMProTextMeshProOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTextMeshProOpInequality0, tMProTextMeshProOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTextMeshProOpInequality0, tMProTextMeshProOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -622,8 +622,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // A null UI text component converts to false.
             System.Boolean system_Boolean0 = (System.Boolean)tMProTextMeshProUGUIOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTextMeshProUGUIOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTextMeshProUGUIOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -637,8 +637,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tMProTextMeshProUGUIOpEquality1 = null;
             System.Boolean system_Boolean0 = tMProTextMeshProUGUIOpEquality0 == tMProTextMeshProUGUIOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTextMeshProUGUIOpEquality0, tMProTextMeshProUGUIOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTextMeshProUGUIOpEquality0, tMProTextMeshProUGUIOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -649,8 +649,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This gives false for two nulls.
             System.Boolean system_Boolean0 = tMProTextMeshProUGUIOpInequality0 != tMProTextMeshProUGUIOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTextMeshProUGUIOpInequality0, tMProTextMeshProUGUIOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTextMeshProUGUIOpInequality0, tMProTextMeshProUGUIOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -663,8 +663,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tMProTMPAssetOpImplicit0 = null;
             System.Boolean system_Boolean0 = (System.Boolean)tMProTMPAssetOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTMPAssetOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTMPAssetOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -675,8 +675,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is true for two null assets, and the value is unused.
             System.Boolean system_Boolean0 = tMProTMPAssetOpEquality0 == tMProTMPAssetOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTMPAssetOpEquality0, tMProTMPAssetOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTMPAssetOpEquality0, tMProTMPAssetOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -689,8 +689,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tMProTMPAssetOpInequality1 = null;
             System.Boolean system_Boolean0 = tMProTMPAssetOpInequality0 != tMProTMPAssetOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTMPAssetOpInequality0, tMProTMPAssetOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTMPAssetOpInequality0, tMProTMPAssetOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -700,8 +700,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // A null color gradient converts to false.
             System.Boolean system_Boolean0 = (System.Boolean)tMProTMPColorGradientOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTMPColorGradientOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTMPColorGradientOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -714,8 +714,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tMProTMPColorGradientOpEquality1 = null;
             System.Boolean system_Boolean0 = tMProTMPColorGradientOpEquality0 == tMProTMPColorGradientOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTMPColorGradientOpEquality0, tMProTMPColorGradientOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTMPColorGradientOpEquality0, tMProTMPColorGradientOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -726,8 +726,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This gives false for null against null.
             System.Boolean system_Boolean0 = tMProTMPColorGradientOpInequality0 != tMProTMPColorGradientOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTMPColorGradientOpInequality0, tMProTMPColorGradientOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTMPColorGradientOpInequality0, tMProTMPColorGradientOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -739,8 +739,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tMProTMPDropdownOpImplicit0 = null;
             System.Boolean system_Boolean0 = (System.Boolean)tMProTMPDropdownOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTMPDropdownOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTMPDropdownOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -751,8 +751,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // Two null dropdowns compare equal, giving true.
             System.Boolean system_Boolean0 = tMProTMPDropdownOpEquality0 == tMProTMPDropdownOpEquality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTMPDropdownOpEquality0, tMProTMPDropdownOpEquality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTMPDropdownOpEquality0, tMProTMPDropdownOpEquality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         /// <summary>
@@ -766,8 +766,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tMProTMPDropdownOpInequality1 = null;
             System.Boolean system_Boolean0 = tMProTMPDropdownOpInequality0 != tMProTMPDropdownOpInequality1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTMPDropdownOpInequality0, tMProTMPDropdownOpInequality1);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTMPDropdownOpInequality0, tMProTMPDropdownOpInequality1);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -778,8 +778,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // matters.
             System.Boolean system_Boolean0 = (System.Boolean)tMProTMPFontAssetOpImplicit0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null, tMProTMPFontAssetOpImplicit0);
-            ((InvokerBase)(object)staticFunctionInvoker).Invoke(null);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null, tMProTMPFontAssetOpImplicit0);
+            ((InvokerBase)staticFunctionInvoker).Invoke(null);
         }
     }
 }
