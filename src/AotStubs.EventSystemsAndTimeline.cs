@@ -31,14 +31,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // ahead-of-time build. Graphs calling the operator through the reflection-free path
             // depend on it. The null constructor argument only serves to mention the type; the
             // object is never used for a real call.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // This call references the three-argument Invoke overload so it is kept and compiled
             // for this generic shape. It is never executed, so the null target and null method
             // info never reach the invoker.
-            invoker0.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             // This references the params-style Invoke overload separately, because the graph
             // runtime may use either overload and each needs its own compiled body.
-            invoker0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -53,9 +53,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The single-argument shape (Object) -> bool is a different generic instantiation from
             // the two-argument comparison invokers. It must be forced separately, which is why the
             // truth-test stubs build this type and not the three-parameter one.
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, x);
-            invoker1.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -70,9 +70,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The invoker type here is identical to the one in the inequality stubs. Repeating it
             // per component costs nothing, and each stub stays self-contained if others are
             // removed.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker2.Invoke(null, x, y);
-            invoker2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -82,9 +82,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker3.Invoke(null, x, y);
-            invoker3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -93,9 +93,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker4.Invoke(null, x);
-            invoker4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -105,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker5.Invoke(null, x, y);
-            invoker5.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -117,9 +117,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker6.Invoke(null, x, y);
-            invoker6.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -133,9 +133,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker7.Invoke(null, x);
-            invoker7.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -145,9 +145,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker8.Invoke(null, x, y);
-            invoker8.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker9.Invoke(null, x, y);
-            invoker9.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -168,9 +168,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker10 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker10.Invoke(null, x);
-            invoker10.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -180,9 +180,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker11.Invoke(null, x, y);
-            invoker11.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -192,9 +192,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker12.Invoke(null, x, y);
-            invoker12.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -203,9 +203,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker13 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker13.Invoke(null, x);
-            invoker13.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker14.Invoke(null, x, y);
-            invoker14.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -227,9 +227,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker15.Invoke(null, x, y);
-            invoker15.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -238,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker16.Invoke(null, x);
-            invoker16.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker17.Invoke(null, x, y);
-            invoker17.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -262,9 +262,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker18.Invoke(null, x, y);
-            invoker18.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -273,9 +273,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker19.Invoke(null, x);
-            invoker19.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -285,9 +285,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker20.Invoke(null, x, y);
-            invoker20.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -297,9 +297,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker21.Invoke(null, x, y);
-            invoker21.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -308,9 +308,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker22 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker22.Invoke(null, x);
-            invoker22.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -320,9 +320,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker23.Invoke(null, x, y);
-            invoker23.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker24.Invoke(null, x, y);
-            invoker24.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker25 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker25.Invoke(null, x);
-            invoker25.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -355,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker26.Invoke(null, x, y);
-            invoker26.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -367,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker27.Invoke(null, x, y);
-            invoker27.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker28 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker28.Invoke(null, x);
-            invoker28.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -390,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker29.Invoke(null, x, y);
-            invoker29.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker30.Invoke(null, x, y);
-            invoker30.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -413,9 +413,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker31 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker31.Invoke(null, x);
-            invoker31.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -425,9 +425,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker32.Invoke(null, x, y);
-            invoker32.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -437,9 +437,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker33.Invoke(null, x, y);
-            invoker33.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -448,9 +448,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker34 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker34.Invoke(null, x);
-            invoker34.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -460,9 +460,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker35.Invoke(null, x, y);
-            invoker35.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -472,9 +472,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker36.Invoke(null, x, y);
-            invoker36.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -487,9 +487,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker37 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker37.Invoke(null, x);
-            invoker37.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -499,9 +499,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker38.Invoke(null, x, y);
-            invoker38.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -511,9 +511,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker39.Invoke(null, x, y);
-            invoker39.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -522,9 +522,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker40 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker40.Invoke(null, x);
-            invoker40.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -534,9 +534,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker41.Invoke(null, x, y);
-            invoker41.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker42.Invoke(null, x, y);
-            invoker42.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -561,9 +561,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker43 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker43.Invoke(null, x);
-            invoker43.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -573,9 +573,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker44.Invoke(null, x, y);
-            invoker44.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker45.Invoke(null, x, y);
-            invoker45.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker46 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker46.Invoke(null, x);
-            invoker46.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker47.Invoke(null, x, y);
-            invoker47.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -620,9 +620,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker48.Invoke(null, x, y);
-            invoker48.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -631,9 +631,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker49 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker49.Invoke(null, x);
-            invoker49.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -643,9 +643,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker50.Invoke(null, x, y);
-            invoker50.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -655,9 +655,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker51.Invoke(null, x, y);
-            invoker51.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -666,9 +666,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker52 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker52.Invoke(null, x);
-            invoker52.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -678,9 +678,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x == y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker53.Invoke(null, x, y);
-            invoker53.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -690,9 +690,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             var _ = x != y;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker54.Invoke(null, x, y);
-            invoker54.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -707,9 +707,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             var _ = (bool)x;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker55 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker55.Invoke(null, x);
-            invoker55.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
     }
 }
