@@ -1,7 +1,4 @@
-using System;
 using UnityEngine.Scripting;
-using UnityEngine;
-using UnityObject = UnityEngine.Object;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

@@ -1,12 +1,5 @@
-using System;
-using System.Collections.Concurrent;
-using System.Runtime.CompilerServices;
 using Unity.VisualScripting;
-using UnityEngine.Events;
-using UnityEngine.Networking;
-using UnityEngine.SceneManagement;
 using UnityEngine.Scripting;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
 namespace Unity.VisualScripting.Generated.Aot

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Events;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot

@@ -1,5 +1,4 @@
 using Unity.VisualScripting;
-using UnityEngine;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot

@@ -21,9 +21,3 @@ namespace UnityEngine.Scripting
     {
     }
 }
-
-// Imported by src/ and nothing in them used.
-namespace UnityEngine.Events { }
-namespace UnityEngine.Networking { }
-namespace UnityEngine.SceneManagement { }
-namespace UnityEngine.UI { }
